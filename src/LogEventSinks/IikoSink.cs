@@ -1,0 +1,42 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            var logRecord = logEvent.RenderMessage(_formatProvider);
+
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            {
+                PluginContext.Log.Error(logRecord, logEvent.Exception);
+                return;
+            }
+
+            if (logEvent.Level == LogEventLevel.Error)
+            {
+                PluginContext.Log.Error(logRecord);
+                return;
+            }
+
+            if (logEvent.Level == LogEventLevel.Information)
+            {
+                PluginContext.Log.Info(logRecord);
+                return;
+            }
+
+            PluginContext.Log.Warn(logRecord);
+        }
+    }
+}
