@@ -20,8 +20,10 @@ namespace Plugin.Extension.Tests
                     .MinimumLevel.Verbose()
                     .WriteTo.IikoSink(CultureInfo.GetCultureInfo("de-DE"))
                     .CreateLogger();
-                logger.Error(new InvalidOperationException("boom"), "Save failed");
+                logger.Error(new Exception("boom"), "Save failed");
                 logger.Error("Printer offline");
+                logger.Fatal(new Exception("disk"), "Crash");
+                logger.Fatal("Halt");
                 logger.Information("Paid {Amount}", 1.5);
                 logger.Debug("Cache hit");
             }
@@ -30,11 +32,16 @@ namespace Plugin.Extension.Tests
                 Console.SetOut(console);
             }
 
-            var lines = output.ToString().Split(Environment.NewLine);
-            Assert.Equal("ERROR Save failed System.InvalidOperationException: boom", lines[0]);
-            Assert.Equal("ERROR Printer offline", lines[1]);
-            Assert.Equal("INFO Paid 1,5", lines[2]);
-            Assert.Equal("WARN Cache hit", lines[3]);
+            Assert.Equal(new[]
+            {
+                "ERROR Save failed System.Exception: boom",
+                "ERROR Printer offline",
+                "ERROR Crash System.Exception: disk",
+                "ERROR Halt",
+                "INFO Paid 1,5",
+                "WARN Cache hit",
+                ""
+            }, output.ToString().Split(Environment.NewLine));
         }
     }
 }
